@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using SKCOMLib;
-using SKCOM_FutureOrder.Model;
+using SKCOM_FutureReport.Model;
 
 namespace SKCOM_FutureOrder.UserController.Order
 {
@@ -25,6 +25,16 @@ namespace SKCOM_FutureOrder.UserController.Order
         private void evt_OnAsyncOrder(int nThreaID, int nCode, string bstrMessage)
         {
             WriteMessage("【事件回傳---非同步委託】Thread ID:" + nThreaID.ToString() + " Code:" + nCode.ToString() + " Message:" + bstrMessage);
+        }
+
+        private void FutureCancel_Enter(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder += evt_OnAsyncOrder;
+        }
+
+        private void FutureCancel_Leave(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder -= evt_OnAsyncOrder;
         }
 
         //委託刪單(序號)

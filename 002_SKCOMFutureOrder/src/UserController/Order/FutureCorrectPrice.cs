@@ -2,7 +2,7 @@ using SKCOMLib;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using SKCOM_FutureOrder.Model;
+using SKCOM_FutureReport.Model;
 
 namespace SKCOM_FutureOrder.UserController.Order
 {
@@ -21,6 +21,16 @@ namespace SKCOM_FutureOrder.UserController.Order
         private void evt_OnAsyncOrder(int nThreaID, int nCode, string bstrMessage)
         {
             WriteMessage("【事件回傳---非同步委託】" + "Thread ID:" + nThreaID.ToString() + " Code:" + nCode.ToString() + " Message:" + bstrMessage);
+        }
+
+        private void FutureCorrectPrice_Enter(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder += evt_OnAsyncOrder;
+        }
+
+        private void FutureCorrectPrice_Leave(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder -= evt_OnAsyncOrder;
         }
         #endregion
 

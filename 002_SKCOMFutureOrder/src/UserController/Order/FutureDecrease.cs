@@ -1,4 +1,4 @@
-using SKCOM_FutureOrder.Model;
+using SKCOM_FutureReport.Model;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -30,6 +30,16 @@ namespace SKCOM_FutureOrder.UserController.Order
             // This reports the asynchronous result, which arrives separately from the synchronous
             // return written after the call.
             WriteMessage("【事件回傳---非同步委託】Thread ID:" + nThreaID + " Code:" + nCode + " Message:" + bstrMessage);
+        }
+
+        private void StockDecrease_Enter(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder += evt_OnAsyncOrder;
+        }
+
+        private void StockDecrease_Leave(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder -= evt_OnAsyncOrder;
         }
 
         private int m_nCode;

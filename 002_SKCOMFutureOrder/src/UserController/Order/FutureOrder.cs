@@ -1,4 +1,4 @@
-using SKCOM_FutureOrder.Model;
+using SKCOM_FutureReport.Model;
 using SKCOMLib;
 using System;
 using System.Drawing;
@@ -30,6 +30,16 @@ namespace SKCOM_FutureOrder.UserController.Order
             //回報訊息內容
             WriteMessage("【事件回傳---非同步委託】Thread ID:" + nThreaID.ToString() +
                 " Code:" + nCode.ToString() + " Message:" + bstrMessage);
+        }
+
+        private void FutureOrder_Enter(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder += evt_OnAsyncOrder;
+        }
+
+        private void FutureOrder_Leave(object sender, EventArgs e)
+        {
+            sk_OrderLib.OnAsyncOrder -= evt_OnAsyncOrder;
         }
 
         #region 期貨下單

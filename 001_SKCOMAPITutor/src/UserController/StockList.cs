@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SKCOM_API_Tutor
+{
+    public class StockList : UserControl
+    {
+    }
+}
