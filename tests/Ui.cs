@@ -1,6 +1,8 @@
 using SKCOM_API_Tutor;
 using System;
+using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,6 +40,45 @@ namespace SKCOMAPITutor.Tests
         public static string Messages(object panel)
         {
             return Get<TextBox>(panel, "txt_Message").Text;
+        }
+
+        /// <summary>The newest answer the server raised into the panel's message box.</summary>
+        public static string LastAnswer(object panel)
+        {
+            return Messages(panel).Split('\n').Last(l => l.StartsWith("【事件回傳"));
+        }
+
+        /// <summary>Focus entering and leaving a panel, as WinForms raises them.</summary>
+        public static T Enter<T>(string name) where T : Control
+        {
+            T panel = Panel<T>(name);
+            typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { EventArgs.Empty });
+            return panel;
+        }
+
+        public static void Leave(Control panel)
+        {
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Sends an order on 期貨下單 (non day-trade, new position, regular session) and returns
+        /// its sequence number from the answer.
+        /// </summary>
+        public static string SendOrder(string strStockNo, int nBuySell, string strPrice, int nQty, int nTradeType = 0)
+        {
+            Control order = Enter<Control>("futureOrder1");
+            SetText(order, "txt_FutureNo", strStockNo);
+            Get<ComboBox>(order, "cbx_Flag").SelectedIndex = 0;
+            Get<ComboBox>(order, "cbx_BuySell").SelectedIndex = nBuySell;
+            SetText(order, "txt_Price", strPrice);
+            SetText(order, "txt_Qty", nQty.ToString());
+            Get<ComboBox>(order, "cbx_TradeType").SelectedIndex = nTradeType;
+            Get<ComboBox>(order, "cbx_NewClose").SelectedIndex = 0;
+            Get<ComboBox>(order, "cbx_Reserved").SelectedIndex = 0;
+            Click(order, "btn_SendFutureOrder");
+            Leave(order);
+            return Regex.Match(LastAnswer(order), "序號:(\\d+)").Groups[1].Value;
         }
 
         /// <summary>Signs in on the login page and chooses the listed futures account.</summary>

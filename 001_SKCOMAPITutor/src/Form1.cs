@@ -169,7 +169,7 @@ namespace SKCOM_API_Tutor
 
         /// <summary>
         /// Each SelectedIndex below must match the order the tab pages are added to tabControl1 (0
-        /// to 11). Reordering those Controls.Add calls silently maps buttons to the wrong panel.
+        /// to 15). Reordering those Controls.Add calls silently maps buttons to the wrong panel.
         /// </summary>
         private void btn_QuoteStatus_Click(object sender, EventArgs e)
         {
@@ -210,6 +210,10 @@ namespace SKCOM_API_Tutor
             this.btn_QuoteStatus.BackColor = SystemColors.Control;
             this.btn_Future.BackColor = SystemColors.Control;
             this.btn_GetPrice.BackColor = SystemColors.Control;
+            this.btn_FutureOrder.BackColor = SystemColors.Control;
+            this.btn_FutureCancel.BackColor = SystemColors.Control;
+            this.btn_FutureCorrectPrice.BackColor = SystemColors.Control;
+            this.btn_FutureDecrease.BackColor = SystemColors.Control;
 
             (sender as Button).BackColor = SystemColors.ActiveCaption;
         }
@@ -236,7 +240,7 @@ namespace SKCOM_API_Tutor
         }
 
         /// <summary>
-        /// Opens the option panel at index 11, the last tab page.
+        /// Opens the option panel at index 11.
         /// </summary>
         private void btn_GetPrice_Click(object sender, EventArgs e)
         {
@@ -254,6 +258,33 @@ namespace SKCOM_API_Tutor
 
             Set_button_original(sender);
             this.tabControl1.SelectedIndex = 11;
+        }
+
+        /// <summary>
+        /// The order panels check the login and the futures account themselves.
+        /// </summary>
+        private void btn_FutureOrder_Click(object sender, EventArgs e)
+        {
+            Set_button_original(sender);
+            this.tabControl1.SelectedIndex = 12;
+        }
+
+        private void btn_FutureCancel_Click(object sender, EventArgs e)
+        {
+            Set_button_original(sender);
+            this.tabControl1.SelectedIndex = 13;
+        }
+
+        private void btn_FutureCorrectPrice_Click(object sender, EventArgs e)
+        {
+            Set_button_original(sender);
+            this.tabControl1.SelectedIndex = 14;
+        }
+
+        private void btn_FutureDecrease_Click(object sender, EventArgs e)
+        {
+            Set_button_original(sender);
+            this.tabControl1.SelectedIndex = 15;
         }
 
         /// <summary>
@@ -313,6 +344,18 @@ namespace SKCOM_API_Tutor
             this.btn_RequestAgreement = new System.Windows.Forms.Button();
             this.futureTrade1 = new SKCOM_API_Tutor.FutureTrade();
             this.optionStrikePrice1 = new SKCOM_API_Tutor.OptionStrikePrice();
+            this.tabPage13 = new System.Windows.Forms.TabPage();
+            this.futureOrder1 = new SKCOM_FutureOrder.UserController.Order.FutureOrder();
+            this.tabPage14 = new System.Windows.Forms.TabPage();
+            this.futureCancel1 = new SKCOM_FutureOrder.UserController.Order.FutureCancel();
+            this.tabPage15 = new System.Windows.Forms.TabPage();
+            this.futureCorrectPrice1 = new SKCOM_FutureOrder.UserController.Order.FutureCorrectPrice();
+            this.tabPage16 = new System.Windows.Forms.TabPage();
+            this.futureDecrease1 = new SKCOM_FutureOrder.UserController.Order.FutureDecrease();
+            this.btn_FutureOrder = new System.Windows.Forms.Button();
+            this.btn_FutureCancel = new System.Windows.Forms.Button();
+            this.btn_FutureCorrectPrice = new System.Windows.Forms.Button();
+            this.btn_FutureDecrease = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
@@ -326,6 +369,10 @@ namespace SKCOM_API_Tutor
             this.tabPage10.SuspendLayout();
             this.tabPage11.SuspendLayout();
             this.tabPage12.SuspendLayout();
+            this.tabPage13.SuspendLayout();
+            this.tabPage14.SuspendLayout();
+            this.tabPage15.SuspendLayout();
+            this.tabPage16.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -344,6 +391,10 @@ namespace SKCOM_API_Tutor
             this.tabControl1.Controls.Add(this.tabPage10);
             this.tabControl1.Controls.Add(this.tabPage11);
             this.tabControl1.Controls.Add(this.tabPage12);
+            this.tabControl1.Controls.Add(this.tabPage13);
+            this.tabControl1.Controls.Add(this.tabPage14);
+            this.tabControl1.Controls.Add(this.tabPage15);
+            this.tabControl1.Controls.Add(this.tabPage16);
             this.tabControl1.Font = new System.Drawing.Font("微軟正黑體", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.tabControl1.ItemSize = new System.Drawing.Size(0, 1);
             this.tabControl1.Location = new System.Drawing.Point(111, 6);
@@ -686,8 +737,84 @@ namespace SKCOM_API_Tutor
             this.tabPage12.Text = "PT";
             this.tabPage12.UseVisualStyleBackColor = true;
             // 
+            // tabPage13
+            // 
+            this.tabPage13.Controls.Add(this.futureOrder1);
+            this.tabPage13.Location = new System.Drawing.Point(4, 5);
+            this.tabPage13.Name = "tabPage13";
+            this.tabPage13.Size = new System.Drawing.Size(985, 841);
+            this.tabPage13.TabIndex = 12;
+            this.tabPage13.Text = "FO";
+            this.tabPage13.UseVisualStyleBackColor = true;
+            // 
+            // futureOrder1
+            // 
+            this.futureOrder1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.futureOrder1.Location = new System.Drawing.Point(0, 0);
+            this.futureOrder1.Name = "futureOrder1";
+            this.futureOrder1.Size = new System.Drawing.Size(985, 841);
+            this.futureOrder1.TabIndex = 0;
+            // 
+            // tabPage14
+            // 
+            this.tabPage14.Controls.Add(this.futureCancel1);
+            this.tabPage14.Location = new System.Drawing.Point(4, 5);
+            this.tabPage14.Name = "tabPage14";
+            this.tabPage14.Size = new System.Drawing.Size(985, 841);
+            this.tabPage14.TabIndex = 13;
+            this.tabPage14.Text = "FC";
+            this.tabPage14.UseVisualStyleBackColor = true;
+            // 
+            // futureCancel1
+            // 
+            this.futureCancel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.futureCancel1.Location = new System.Drawing.Point(0, 0);
+            this.futureCancel1.Name = "futureCancel1";
+            this.futureCancel1.Size = new System.Drawing.Size(985, 841);
+            this.futureCancel1.TabIndex = 0;
+            // 
+            // tabPage15
+            // 
+            this.tabPage15.Controls.Add(this.futureCorrectPrice1);
+            this.tabPage15.Location = new System.Drawing.Point(4, 5);
+            this.tabPage15.Name = "tabPage15";
+            this.tabPage15.Size = new System.Drawing.Size(985, 841);
+            this.tabPage15.TabIndex = 14;
+            this.tabPage15.Text = "FCP";
+            this.tabPage15.UseVisualStyleBackColor = true;
+            // 
+            // futureCorrectPrice1
+            // 
+            this.futureCorrectPrice1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.futureCorrectPrice1.Location = new System.Drawing.Point(0, 0);
+            this.futureCorrectPrice1.Name = "futureCorrectPrice1";
+            this.futureCorrectPrice1.Size = new System.Drawing.Size(985, 841);
+            this.futureCorrectPrice1.TabIndex = 0;
+            // 
+            // tabPage16
+            // 
+            this.tabPage16.Controls.Add(this.futureDecrease1);
+            this.tabPage16.Location = new System.Drawing.Point(4, 5);
+            this.tabPage16.Name = "tabPage16";
+            this.tabPage16.Size = new System.Drawing.Size(985, 841);
+            this.tabPage16.TabIndex = 15;
+            this.tabPage16.Text = "FD";
+            this.tabPage16.UseVisualStyleBackColor = true;
+            // 
+            // futureDecrease1
+            // 
+            this.futureDecrease1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.futureDecrease1.Location = new System.Drawing.Point(0, 0);
+            this.futureDecrease1.Name = "futureDecrease1";
+            this.futureDecrease1.Size = new System.Drawing.Size(985, 841);
+            this.futureDecrease1.TabIndex = 0;
+            // 
             // groupBox1
             // 
+            this.groupBox1.Controls.Add(this.btn_FutureDecrease);
+            this.groupBox1.Controls.Add(this.btn_FutureCorrectPrice);
+            this.groupBox1.Controls.Add(this.btn_FutureCancel);
+            this.groupBox1.Controls.Add(this.btn_FutureOrder);
             this.groupBox1.Controls.Add(this.btn_GetPrice);
             this.groupBox1.Controls.Add(this.btn_Future);
             this.groupBox1.Controls.Add(this.btn_QuoteStatus);
@@ -702,7 +829,7 @@ namespace SKCOM_API_Tutor
             this.groupBox1.Controls.Add(this.btn_Login);
             this.groupBox1.Location = new System.Drawing.Point(13, 22);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(101, 657);
+            this.groupBox1.Size = new System.Drawing.Size(101, 730);
             this.groupBox1.TabIndex = 10;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "功能列表";
@@ -755,6 +882,54 @@ namespace SKCOM_API_Tutor
             this.btn_RequestAgreement.UseVisualStyleBackColor = false;
             this.btn_RequestAgreement.Click += new System.EventHandler(this.btn_RequestAgreement_Click);
             // 
+            // btn_FutureOrder
+            // 
+            this.btn_FutureOrder.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_FutureOrder.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.btn_FutureOrder.Location = new System.Drawing.Point(12, 531);
+            this.btn_FutureOrder.Name = "btn_FutureOrder";
+            this.btn_FutureOrder.Size = new System.Drawing.Size(80, 42);
+            this.btn_FutureOrder.TabIndex = 14;
+            this.btn_FutureOrder.Text = "期貨下單";
+            this.btn_FutureOrder.UseVisualStyleBackColor = false;
+            this.btn_FutureOrder.Click += new System.EventHandler(this.btn_FutureOrder_Click);
+            // 
+            // btn_FutureCancel
+            // 
+            this.btn_FutureCancel.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_FutureCancel.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.btn_FutureCancel.Location = new System.Drawing.Point(12, 579);
+            this.btn_FutureCancel.Name = "btn_FutureCancel";
+            this.btn_FutureCancel.Size = new System.Drawing.Size(80, 42);
+            this.btn_FutureCancel.TabIndex = 15;
+            this.btn_FutureCancel.Text = "期貨刪單";
+            this.btn_FutureCancel.UseVisualStyleBackColor = false;
+            this.btn_FutureCancel.Click += new System.EventHandler(this.btn_FutureCancel_Click);
+            // 
+            // btn_FutureCorrectPrice
+            // 
+            this.btn_FutureCorrectPrice.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_FutureCorrectPrice.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.btn_FutureCorrectPrice.Location = new System.Drawing.Point(12, 627);
+            this.btn_FutureCorrectPrice.Name = "btn_FutureCorrectPrice";
+            this.btn_FutureCorrectPrice.Size = new System.Drawing.Size(80, 42);
+            this.btn_FutureCorrectPrice.TabIndex = 16;
+            this.btn_FutureCorrectPrice.Text = "期貨改價";
+            this.btn_FutureCorrectPrice.UseVisualStyleBackColor = false;
+            this.btn_FutureCorrectPrice.Click += new System.EventHandler(this.btn_FutureCorrectPrice_Click);
+            // 
+            // btn_FutureDecrease
+            // 
+            this.btn_FutureDecrease.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_FutureDecrease.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.btn_FutureDecrease.Location = new System.Drawing.Point(12, 675);
+            this.btn_FutureDecrease.Name = "btn_FutureDecrease";
+            this.btn_FutureDecrease.Size = new System.Drawing.Size(80, 42);
+            this.btn_FutureDecrease.TabIndex = 17;
+            this.btn_FutureDecrease.Text = "期貨減量";
+            this.btn_FutureDecrease.UseVisualStyleBackColor = false;
+            this.btn_FutureDecrease.Click += new System.EventHandler(this.btn_FutureDecrease_Click);
+            // 
             // futureTrade1
             // 
             this.futureTrade1.Location = new System.Drawing.Point(6, 4);
@@ -793,6 +968,10 @@ namespace SKCOM_API_Tutor
             this.tabPage10.ResumeLayout(false);
             this.tabPage11.ResumeLayout(false);
             this.tabPage12.ResumeLayout(false);
+            this.tabPage13.ResumeLayout(false);
+            this.tabPage14.ResumeLayout(false);
+            this.tabPage15.ResumeLayout(false);
+            this.tabPage16.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -840,5 +1019,17 @@ namespace SKCOM_API_Tutor
         private TabPage tabPage12;
         private FutureTrade futureTrade1;
         private OptionStrikePrice optionStrikePrice1;
+        private TabPage tabPage13;
+        private TabPage tabPage14;
+        private TabPage tabPage15;
+        private TabPage tabPage16;
+        private SKCOM_FutureOrder.UserController.Order.FutureOrder futureOrder1;
+        private SKCOM_FutureOrder.UserController.Order.FutureCancel futureCancel1;
+        private SKCOM_FutureOrder.UserController.Order.FutureCorrectPrice futureCorrectPrice1;
+        private SKCOM_FutureOrder.UserController.Order.FutureDecrease futureDecrease1;
+        private Button btn_FutureOrder;
+        private Button btn_FutureCancel;
+        private Button btn_FutureCorrectPrice;
+        private Button btn_FutureDecrease;
     }
 }

@@ -3,6 +3,7 @@
 // return codes and the market data read from MarketData.csv beside the exe.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 
@@ -14,6 +15,12 @@ namespace SKCOMLib
         public const int SK_ERROR_LOGIN_EMPTY = 1001;
         public const int SK_ERROR_NOT_LOGIN = 1002;
         public const int SK_ERROR_ACCOUNT = 1003;
+        public const int SK_ERROR_ORDER_NOT_FOUND = 1004;
+        public const int SK_ERROR_ORDER_CLOSED = 1005;
+        public const int SK_ERROR_QTY = 1006;
+        public const int SK_ERROR_PRODUCT = 1007;
+        public const int SK_ERROR_PRICE = 1009;
+        public const int SK_ERROR_MARKET = 1010;
 
         static readonly Dictionary<int, string> m_CodeMessages = new Dictionary<int, string>
         {
@@ -21,6 +28,12 @@ namespace SKCOMLib
             { SK_ERROR_LOGIN_EMPTY, "SK_ERROR_LOGIN_EMPTY 帳號或密碼空白" },
             { SK_ERROR_NOT_LOGIN, "SK_ERROR_NOT_LOGIN 此ID尚未登入" },
             { SK_ERROR_ACCOUNT, "SK_ERROR_ACCOUNT 帳號不屬於此ID" },
+            { SK_ERROR_ORDER_NOT_FOUND, "SK_ERROR_ORDER_NOT_FOUND 查無此委託" },
+            { SK_ERROR_ORDER_CLOSED, "SK_ERROR_ORDER_CLOSED 委託已成交或已取消" },
+            { SK_ERROR_QTY, "SK_ERROR_QTY 委託口數錯誤" },
+            { SK_ERROR_PRODUCT, "SK_ERROR_PRODUCT 查無此商品" },
+            { SK_ERROR_PRICE, "SK_ERROR_PRICE 委託價格錯誤" },
+            { SK_ERROR_MARKET, "SK_ERROR_MARKET 市場別與商品不符" },
         };
 
         /// <summary>已登入的ID，最後登入者在最後</summary>
@@ -28,6 +41,38 @@ namespace SKCOMLib
         /// <summary>已連線報價的ID</summary>
         public static readonly HashSet<string> QuoteConnections = new HashSet<string>();
         public static string LastLogInfo = "";
+        public static readonly List<Product> Products = LoadMarketData();
+        public static readonly List<Order> Orders = new List<Order>();
+        public static readonly List<Fill> Fills = new List<Fill>();
+
+        static List<Product> LoadMarketData()
+        {
+            List<Product> products = new List<Product>();
+            foreach (string strLine in File.ReadAllLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MarketData.csv")))
+            {
+                if (strLine == "" || strLine.StartsWith("#")) continue;
+                string[] f = strLine.Split(',');
+                if (f[0] == "P")
+                {
+                    products.Add(new Product { Code = f[1], Name = f[2], Market = f[3], PointValue = Number(f[4]), Fee = Number(f[5]), Tax = Number(f[6]), Strike = f[7], CallPut = f[8] });
+                    continue;
+                }
+                Product product = products.Find(p => p.Code == f[1]);
+                if (f[0] == "T") product.Ticks.Add(new Tick { Time = f[2], Bid = Number(f[3]), Ask = Number(f[4]), Price = Number(f[5]), Qty = int.Parse(f[6]) });
+                else product.Best5.Add(new[] { Number(f[2]), Number(f[3]), Number(f[4]), Number(f[5]) });
+            }
+            return products;
+        }
+
+        public static double Number(string strValue)
+        {
+            return double.Parse(strValue, CultureInfo.InvariantCulture);
+        }
+
+        public static Product FindProduct(string strStockNo)
+        {
+            return Products.Find(p => p.Code == strStockNo);
+        }
 
         public static string CodeMessage(int nCode)
         {
@@ -60,5 +105,48 @@ namespace SKCOMLib
             if (nCode != SK_SUCCESS) return nCode;
             return strAccount == FutureAccount(strLoginID) ? SK_SUCCESS : Result(SK_ERROR_ACCOUNT, "帳號 " + strAccount + " 不屬於 " + strLoginID);
         }
+    }
+
+    class Product
+    {
+        public string Code, Name, Market, Strike, CallPut;
+        /// <summary>一點價值、單口手續費、交易稅(萬分之X)</summary>
+        public double PointValue, Fee, Tax;
+        public readonly List<Tick> Ticks = new List<Tick>();
+        /// <summary>五檔：買價、買量、賣價、賣量</summary>
+        public readonly List<double[]> Best5 = new List<double[]>();
+
+        public double LastPrice { get { return Ticks[Ticks.Count - 1].Price; } }
+    }
+
+    class Tick
+    {
+        public string Time;
+        public double Bid, Ask, Price;
+        public int Qty;
+    }
+
+    class Order
+    {
+        public const string WORKING = "委託中", FILLED = "成交", CANCELLED = "已取消";
+        public string SeqNo, BookNo, Account, StockNo, Price;
+        public short BuySell, DayTrade;
+        public int TradeType;
+        /// <summary>剩餘口數</summary>
+        public int Qty;
+        public string Status = WORKING;
+
+        public override string ToString()
+        {
+            return "序號:" + SeqNo + " 書號:" + BookNo + " 商品:" + StockNo + " 價格:" + Price + " 口數:" + Qty + " 狀態:" + Status;
+        }
+    }
+
+    class Fill
+    {
+        public string Account, StockNo;
+        public short BuySell, DayTrade;
+        public int Qty;
+        public double Price;
     }
 }
