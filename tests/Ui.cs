@@ -15,7 +15,14 @@ namespace SKCOMAPITutor.Tests
     /// </summary>
     static class Ui
     {
-        public static readonly Form1 Form = new Form1();
+        public static readonly Form1 Form = Shown();
+
+        static Form1 Shown()
+        {
+            Form1 form = new Form1();
+            form.Show();
+            return form;
+        }
 
         public static T Get<T>(object owner, string name)
         {

@@ -169,7 +169,7 @@ namespace SKCOM_API_Tutor
 
         /// <summary>
         /// Each SelectedIndex below must match the order the tab pages are added to tabControl1 (0
-        /// to 15). Reordering those Controls.Add calls silently maps buttons to the wrong panel.
+        /// to 17). Reordering those Controls.Add calls silently maps buttons to the wrong panel.
         /// </summary>
         private void btn_QuoteStatus_Click(object sender, EventArgs e)
         {
@@ -214,6 +214,8 @@ namespace SKCOM_API_Tutor
             this.btn_FutureCancel.BackColor = SystemColors.Control;
             this.btn_FutureCorrectPrice.BackColor = SystemColors.Control;
             this.btn_FutureDecrease.BackColor = SystemColors.Control;
+            this.btn_FutureRights.BackColor = SystemColors.Control;
+            this.btn_OpenInterest.BackColor = SystemColors.Control;
 
             (sender as Button).BackColor = SystemColors.ActiveCaption;
         }
@@ -288,6 +290,21 @@ namespace SKCOM_API_Tutor
         }
 
         /// <summary>
+        /// The report panels check the login and the futures account themselves.
+        /// </summary>
+        private void btn_FutureRights_Click(object sender, EventArgs e)
+        {
+            Set_button_original(sender);
+            this.tabControl1.SelectedIndex = 16;
+        }
+
+        private void btn_OpenInterest_Click(object sender, EventArgs e)
+        {
+            Set_button_original(sender);
+            this.tabControl1.SelectedIndex = 17;
+        }
+
+        /// <summary>
         /// Disposes designer components when disposing from code; child controls are released by
         /// the base Form.
         /// </summary>
@@ -352,10 +369,16 @@ namespace SKCOM_API_Tutor
             this.futureCorrectPrice1 = new SKCOM_FutureOrder.UserController.Order.FutureCorrectPrice();
             this.tabPage16 = new System.Windows.Forms.TabPage();
             this.futureDecrease1 = new SKCOM_FutureOrder.UserController.Order.FutureDecrease();
+            this.tabPage17 = new System.Windows.Forms.TabPage();
+            this.futureRights1 = new SKCOM_FutureReport.UserController.Report.FutureRights();
+            this.tabPage18 = new System.Windows.Forms.TabPage();
+            this.openInterest1 = new SKCOM_FutureReport.UserController.Report.OpenInterest();
             this.btn_FutureOrder = new System.Windows.Forms.Button();
             this.btn_FutureCancel = new System.Windows.Forms.Button();
             this.btn_FutureCorrectPrice = new System.Windows.Forms.Button();
             this.btn_FutureDecrease = new System.Windows.Forms.Button();
+            this.btn_FutureRights = new System.Windows.Forms.Button();
+            this.btn_OpenInterest = new System.Windows.Forms.Button();
             this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
@@ -373,6 +396,8 @@ namespace SKCOM_API_Tutor
             this.tabPage14.SuspendLayout();
             this.tabPage15.SuspendLayout();
             this.tabPage16.SuspendLayout();
+            this.tabPage17.SuspendLayout();
+            this.tabPage18.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -395,6 +420,8 @@ namespace SKCOM_API_Tutor
             this.tabControl1.Controls.Add(this.tabPage14);
             this.tabControl1.Controls.Add(this.tabPage15);
             this.tabControl1.Controls.Add(this.tabPage16);
+            this.tabControl1.Controls.Add(this.tabPage17);
+            this.tabControl1.Controls.Add(this.tabPage18);
             this.tabControl1.Font = new System.Drawing.Font("微軟正黑體", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.tabControl1.ItemSize = new System.Drawing.Size(0, 1);
             this.tabControl1.Location = new System.Drawing.Point(111, 6);
@@ -809,8 +836,46 @@ namespace SKCOM_API_Tutor
             this.futureDecrease1.Size = new System.Drawing.Size(985, 841);
             this.futureDecrease1.TabIndex = 0;
             // 
+            // tabPage17
+            // 
+            this.tabPage17.Controls.Add(this.futureRights1);
+            this.tabPage17.Location = new System.Drawing.Point(4, 5);
+            this.tabPage17.Name = "tabPage17";
+            this.tabPage17.Size = new System.Drawing.Size(985, 841);
+            this.tabPage17.TabIndex = 16;
+            this.tabPage17.Text = "FR";
+            this.tabPage17.UseVisualStyleBackColor = true;
+            // 
+            // futureRights1
+            // 
+            this.futureRights1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.futureRights1.Location = new System.Drawing.Point(0, 0);
+            this.futureRights1.Name = "futureRights1";
+            this.futureRights1.Size = new System.Drawing.Size(985, 841);
+            this.futureRights1.TabIndex = 0;
+            // 
+            // tabPage18
+            // 
+            this.tabPage18.Controls.Add(this.openInterest1);
+            this.tabPage18.Location = new System.Drawing.Point(4, 5);
+            this.tabPage18.Name = "tabPage18";
+            this.tabPage18.Size = new System.Drawing.Size(985, 841);
+            this.tabPage18.TabIndex = 17;
+            this.tabPage18.Text = "OI";
+            this.tabPage18.UseVisualStyleBackColor = true;
+            // 
+            // openInterest1
+            // 
+            this.openInterest1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.openInterest1.Location = new System.Drawing.Point(0, 0);
+            this.openInterest1.Name = "openInterest1";
+            this.openInterest1.Size = new System.Drawing.Size(985, 841);
+            this.openInterest1.TabIndex = 0;
+            // 
             // groupBox1
             // 
+            this.groupBox1.Controls.Add(this.btn_OpenInterest);
+            this.groupBox1.Controls.Add(this.btn_FutureRights);
             this.groupBox1.Controls.Add(this.btn_FutureDecrease);
             this.groupBox1.Controls.Add(this.btn_FutureCorrectPrice);
             this.groupBox1.Controls.Add(this.btn_FutureCancel);
@@ -829,7 +894,7 @@ namespace SKCOM_API_Tutor
             this.groupBox1.Controls.Add(this.btn_Login);
             this.groupBox1.Location = new System.Drawing.Point(13, 22);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(101, 730);
+            this.groupBox1.Size = new System.Drawing.Size(101, 826);
             this.groupBox1.TabIndex = 10;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "功能列表";
@@ -930,6 +995,30 @@ namespace SKCOM_API_Tutor
             this.btn_FutureDecrease.UseVisualStyleBackColor = false;
             this.btn_FutureDecrease.Click += new System.EventHandler(this.btn_FutureDecrease_Click);
             // 
+            // btn_FutureRights
+            // 
+            this.btn_FutureRights.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_FutureRights.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.btn_FutureRights.Location = new System.Drawing.Point(12, 723);
+            this.btn_FutureRights.Name = "btn_FutureRights";
+            this.btn_FutureRights.Size = new System.Drawing.Size(80, 42);
+            this.btn_FutureRights.TabIndex = 18;
+            this.btn_FutureRights.Text = "權益數";
+            this.btn_FutureRights.UseVisualStyleBackColor = false;
+            this.btn_FutureRights.Click += new System.EventHandler(this.btn_FutureRights_Click);
+            // 
+            // btn_OpenInterest
+            // 
+            this.btn_OpenInterest.BackColor = System.Drawing.SystemColors.Control;
+            this.btn_OpenInterest.Font = new System.Drawing.Font("微軟正黑體", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.btn_OpenInterest.Location = new System.Drawing.Point(12, 771);
+            this.btn_OpenInterest.Name = "btn_OpenInterest";
+            this.btn_OpenInterest.Size = new System.Drawing.Size(80, 42);
+            this.btn_OpenInterest.TabIndex = 19;
+            this.btn_OpenInterest.Text = "未平倉";
+            this.btn_OpenInterest.UseVisualStyleBackColor = false;
+            this.btn_OpenInterest.Click += new System.EventHandler(this.btn_OpenInterest_Click);
+            // 
             // futureTrade1
             // 
             this.futureTrade1.Location = new System.Drawing.Point(6, 4);
@@ -972,6 +1061,8 @@ namespace SKCOM_API_Tutor
             this.tabPage14.ResumeLayout(false);
             this.tabPage15.ResumeLayout(false);
             this.tabPage16.ResumeLayout(false);
+            this.tabPage17.ResumeLayout(false);
+            this.tabPage18.ResumeLayout(false);
             this.groupBox1.ResumeLayout(false);
             this.ResumeLayout(false);
 
@@ -1031,5 +1122,11 @@ namespace SKCOM_API_Tutor
         private Button btn_FutureCancel;
         private Button btn_FutureCorrectPrice;
         private Button btn_FutureDecrease;
+        private TabPage tabPage17;
+        private TabPage tabPage18;
+        private SKCOM_FutureReport.UserController.Report.FutureRights futureRights1;
+        private SKCOM_FutureReport.UserController.Report.OpenInterest openInterest1;
+        private Button btn_FutureRights;
+        private Button btn_OpenInterest;
     }
 }

@@ -3,16 +3,24 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 
 namespace SKCOMLib
 {
     public delegate void _ISKOrderLibEvents_OnAccountEventHandler(string bstrLogInID, string bstrAccountData);
+    public delegate void _ISKOrderLibEvents_OnOpenInterestEventHandler(string bstrData);
+    public delegate void _ISKOrderLibEvents_OnFutureRightsEventHandler(string bstrData);
 
     public class SKOrderLib
     {
         public event _ISKOrderLibEvents_OnAccountEventHandler OnAccount;
         public event _ISKOrderLibEvents_OnAsyncOrderEventHandler OnAsyncOrder;
+        public event _ISKOrderLibEvents_OnOpenInterestEventHandler OnOpenInterest;
+        public event _ISKOrderLibEvents_OnFutureRightsEventHandler OnFutureRights;
+
+        /// <summary>每個帳號的期初存入金額</summary>
+        const double OPENING_BALANCE = 1000000;
 
         /// <summary>
         /// Raises OnAccount with "市場別,帳號,ID" for each account of the last ID signed in.
@@ -26,9 +34,9 @@ namespace SKCOMLib
         }
 
         /// <summary>
-        /// A new order fills at once at the last price when it is marketable (buy at or above the
-        /// last price, sell at or below, "M" always); otherwise ROD keeps working and IOC/FOK is
-        /// cancelled.
+        /// A new order fills at once at its price when it is marketable (buy at or above the last
+        /// price, sell at or below; "M" is priced at the last price); otherwise ROD keeps working
+        /// and IOC/FOK is cancelled.
         /// </summary>
         public int SendFutureOrderCLR(string bstrLogInID, bool bAsyncOrder, ref FUTUREORDER pOrder, out string bstrMessage)
         {
@@ -148,10 +156,10 @@ namespace SKCOMLib
         static void Match(Order order)
         {
             double dLast = SKServer.FindProduct(order.StockNo).LastPrice;
-            bool bMarketable = order.Price == "M" || (order.BuySell == 0 ? SKServer.Number(order.Price) >= dLast : SKServer.Number(order.Price) <= dLast);
-            if (bMarketable)
+            double dPrice = order.Price == "M" ? dLast : SKServer.Number(order.Price);
+            if (order.BuySell == 0 ? dPrice >= dLast : dPrice <= dLast)
             {
-                SKServer.Fills.Add(new Fill { Account = order.Account, StockNo = order.StockNo, BuySell = order.BuySell, DayTrade = order.DayTrade, Qty = order.Qty, Price = dLast });
+                SKServer.Fills.Add(new Fill { Account = order.Account, StockNo = order.StockNo, BuySell = order.BuySell, DayTrade = order.DayTrade, Qty = order.Qty, Price = dPrice });
                 order.Status = Order.FILLED;
             }
             else if (order.TradeType != 0)
@@ -172,19 +180,89 @@ namespace SKCOMLib
             return SKServer.SK_SUCCESS;
         }
 
+        /// <summary>One row per product and side, in the plain grid's order.</summary>
         public int GetOpenInterest(string bstrLogInID, string bstrAccount)
         {
-            throw new System.NotImplementedException();
+            return GetOpenInterestWithFormat(bstrLogInID, bstrAccount, 3);
         }
 
+        /// <summary>
+        /// nFormat 1 (完整) and 2 (格式1) give one row per product with both sides; 3 (格式2) gives
+        /// one row per product and side.
+        /// </summary>
         public int GetOpenInterestWithFormat(string bstrLogInID, string bstrAccount, int nFormat)
         {
-            throw new System.NotImplementedException();
+            int nCode = SKServer.CheckAccount(bstrLogInID, bstrAccount);
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+
+            double dRealized, dFees, dTax;
+            List<Fill> lots = SKServer.OpenLots(bstrAccount, out dRealized, out dFees, out dTax);
+            if (lots.Count == 0)
+            {
+                RaiseOpenInterest("M003 NO DATA");
+                return nCode;
+            }
+            foreach (var product in lots.GroupBy(l => l.StockNo))
+            {
+                Product info = SKServer.FindProduct(product.Key);
+                string strHead = info.Market + "," + bstrAccount + "," + product.Key;
+                int[] nQty = new int[2];
+                string[] strQty = new string[2];//未平倉,當沖未平倉
+                double[] dAverage = new double[2];
+                for (int n = 0; n < 2; n++)
+                {
+                    List<Fill> side = product.Where(l => l.BuySell == n).ToList();
+                    nQty[n] = side.Sum(l => l.Qty);
+                    strQty[n] = nQty[n] + "," + side.Where(l => l.DayTrade == 1).Sum(l => l.Qty);
+                    dAverage[n] = nQty[n] == 0 ? 0 : side.Sum(l => l.Price * l.Qty) / nQty[n];
+                }
+                if (nFormat == 1)
+                    RaiseOpenInterest(strHead + "," + strQty[0] + "," + dAverage[0].ToString("F2", CultureInfo.InvariantCulture) + "," + strQty[1] + "," + dAverage[1].ToString("F2", CultureInfo.InvariantCulture));
+                else if (nFormat == 2)
+                    RaiseOpenInterest(strHead + "," + strQty[0] + "," + strQty[1]);
+                else
+                    for (int n = 0; n < 2; n++)
+                        if (nQty[n] > 0)
+                            RaiseOpenInterest(strHead + (n == 0 ? ",B," : ",S,") + strQty[n] + "," + dAverage[n].ToString("F3", CultureInfo.InvariantCulture) + "," + SKServer.Text(info.PointValue) + "," + SKServer.Text(info.Fee) + "," + SKServer.Text(info.Tax));
+            }
+            RaiseOpenInterest("##");
+            return nCode;
         }
 
+        /// <summary>
+        /// One TWD record in the grid's 39 columns for ALL (0) and base currency (1), none for
+        /// RMB (2); then "##". The balance starts at the stand-in's opening deposit.
+        /// </summary>
         public int GetFutureRights(string bstrLogInID, string bstrAccount, short sCoinType)
         {
-            throw new System.NotImplementedException();
+            int nCode = SKServer.CheckAccount(bstrLogInID, bstrAccount);
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+
+            if (sCoinType != 2)
+            {
+                double dRealized, dFees, dTax;
+                double dFloating = SKServer.OpenLots(bstrAccount, out dRealized, out dFees, out dTax)
+                    .Sum(l => (SKServer.FindProduct(l.StockNo).LastPrice - l.Price) * l.Qty * SKServer.FindProduct(l.StockNo).PointValue * (l.BuySell == 0 ? 1 : -1));
+                double dBalance = OPENING_BALANCE + dRealized - dFees - dTax;
+                string[] strFields = Enumerable.Repeat("0", 39).ToArray();
+                strFields[0] = SKServer.Text(dBalance);//帳戶餘額
+                strFields[1] = SKServer.Text(dFloating);//浮動損益
+                strFields[2] = SKServer.Text(dFees);//商品已實現費用
+                strFields[3] = SKServer.Text(dTax);//交易稅
+                strFields[6] = SKServer.Text(dBalance + dFloating);//權益數
+                strFields[11] = SKServer.Text(dRealized);//期貨平倉損益
+                strFields[12] = SKServer.Text(dFloating);//盤中未實現
+                strFields[22] = SKServer.Text(OPENING_BALANCE);//昨日餘額
+                strFields[25] = "TWD";//幣別
+                if (OnFutureRights != null) OnFutureRights(string.Join(",", strFields));
+            }
+            if (OnFutureRights != null) OnFutureRights("##");
+            return nCode;
+        }
+
+        void RaiseOpenInterest(string bstrData)
+        {
+            if (OnOpenInterest != null) OnOpenInterest(bstrData);
         }
     }
 }

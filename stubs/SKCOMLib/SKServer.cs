@@ -69,6 +69,40 @@ namespace SKCOMLib
             return double.Parse(strValue, CultureInfo.InvariantCulture);
         }
 
+        public static string Text(double dValue)
+        {
+            return dValue.ToString("0.##", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// The account's open lots: each fill first offsets the opposite side's lots of its
+        /// product, oldest first, and what is left opens a lot. Gives the profit and loss the
+        /// offsets realized and the fees and tax of all the fills.
+        /// </summary>
+        public static List<Fill> OpenLots(string strAccount, out double dRealized, out double dFees, out double dTax)
+        {
+            List<Fill> lots = new List<Fill>();
+            dRealized = dFees = dTax = 0;
+            foreach (Fill fill in Fills.Where(f => f.Account == strAccount))
+            {
+                Product product = FindProduct(fill.StockNo);
+                dFees += product.Fee * fill.Qty;
+                dTax += Math.Round(fill.Price * product.PointValue * fill.Qty * product.Tax / 10000, MidpointRounding.AwayFromZero);
+                int nQty = fill.Qty;
+                foreach (Fill lot in lots.Where(l => l.StockNo == fill.StockNo && l.BuySell != fill.BuySell && l.Qty > 0))
+                {
+                    int nOffset = Math.Min(nQty, lot.Qty);
+                    dRealized += (fill.Price - lot.Price) * nOffset * product.PointValue * (lot.BuySell == 0 ? 1 : -1);
+                    lot.Qty -= nOffset;
+                    nQty -= nOffset;
+                    if (nQty == 0) break;
+                }
+                if (nQty > 0) lots.Add(new Fill { Account = strAccount, StockNo = fill.StockNo, BuySell = fill.BuySell, DayTrade = fill.DayTrade, Qty = nQty, Price = fill.Price });
+            }
+            lots.RemoveAll(l => l.Qty == 0);
+            return lots;
+        }
+
         public static Product FindProduct(string strStockNo)
         {
             return Products.Find(p => p.Code == strStockNo);

@@ -10,8 +10,8 @@ namespace SKCOM_FutureReport.UserController.Report
     {
         #region 宣告及設定
 
-        private SKCOMLib.SKCenterLib sk_CenterLib; //連線物件
-        private SKCOMLib.SKOrderLib sk_OrderLib; //委託物件
+        private SKCOMLib.SKCenterLib sk_CenterLib = Common.sk_CenterLib; //連線物件
+        private SKCOMLib.SKOrderLib sk_OrderLib = Common.sk_OrderLib; //委託物件
         private int m_nCode = -1;
 
         #endregion
@@ -28,6 +28,7 @@ namespace SKCOM_FutureReport.UserController.Report
             SetDoubleBuffered(dgv_FutureRights); // 啟動雙緩衝
             // Columns are added once here on load; calling this again would duplicate them.
             SetFutureRightsForm();
+            sk_OrderLib.OnFutureRights += evt_OnFutureRights;
         }
 
         private void evt_OnFutureRights(string bstrData)

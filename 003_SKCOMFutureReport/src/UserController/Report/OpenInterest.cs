@@ -20,10 +20,15 @@ namespace SKCOM_FutureReport.UserController.Report
             Form2 = 3
         }
 
-        private SKCenterLib sk_CenterLib;
-        private SKOrderLib sk_OrderLib;
+        private SKCenterLib sk_CenterLib = Common.sk_CenterLib;
+        private SKOrderLib sk_OrderLib = Common.sk_OrderLib;
         private int m_nCode;
         private form m_form;
+
+        public OpenInterest()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Each grid's columns are added once here. Column order must match the field order of the
@@ -39,6 +44,7 @@ namespace SKCOM_FutureReport.UserController.Report
             SetOpenInterestComplete();
             SetOpenInterestForm1();
             SetOpenInterestForm2();
+            sk_OrderLib.OnOpenInterest += evt_OnOpenInterest;
         }
 
         /// <summary>
