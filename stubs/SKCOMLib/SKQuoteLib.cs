@@ -1,12 +1,28 @@
 // Stand-in: not the SKCOMLib component. SKQuoteLib connects the signed-in ID to the stand-in's
-// quote server (SKServer). OnConnection's nKind: 1 connected, 2 ready for requests, 3 disconnected.
+// quote server (SKServer) and answers requests with comma-separated rows computed from the market
+// data. OnConnection's nKind: 1 connected, 2 ready for requests, 3 disconnected.
+using System.Collections.Generic;
+using System.Linq;
+
 namespace SKCOMLib
 {
     public delegate void _ISKQuoteLibEvents_OnConnectionEventHandler(int nKind, int nCode);
+    public delegate void _ISKQuoteLibEvents_OnNotifyQuoteEventHandler(string bstrData);
+    public delegate void _ISKQuoteLibEvents_OnNotifyTicksEventHandler(string bstrData);
+    public delegate void _ISKQuoteLibEvents_OnNotifyBest5EventHandler(string bstrData);
+    public delegate void _ISKQuoteLibEvents_OnNotifyKLineEventHandler(string bstrData);
 
     public class SKQuoteLib
     {
         public event _ISKQuoteLibEvents_OnConnectionEventHandler OnConnection;
+        /// <summary>商品代碼,名稱,開盤價,最高價,最低價,成交價,買價,賣價,總量</summary>
+        public event _ISKQuoteLibEvents_OnNotifyQuoteEventHandler OnNotifyQuote;
+        /// <summary>時間,買價,賣價,成交價,成交量</summary>
+        public event _ISKQuoteLibEvents_OnNotifyTicksEventHandler OnNotifyTicks;
+        /// <summary>買價,買量,賣價,賣量 (one row per level, best first)</summary>
+        public event _ISKQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
+        /// <summary>時間,開盤價,最高價,最低價,收盤價,成交量</summary>
+        public event _ISKQuoteLibEvents_OnNotifyKLineEventHandler OnNotifyKLine;
 
         public int SKQuoteLib_Connect(string bstrUserID)
         {
@@ -23,6 +39,70 @@ namespace SKCOMLib
             SKServer.QuoteConnections.Clear();
             RaiseConnection(3);
             return SKServer.SK_SUCCESS;
+        }
+
+        /// <summary>bstrStockNos: product codes separated by commas.</summary>
+        public int SKQuoteLib_RequestQuotes(string bstrStockNos)
+        {
+            List<Product> products;
+            int nCode = CheckRequest(bstrStockNos, out products);
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            foreach (Product p in products)
+            {
+                Tick last = p.Ticks[p.Ticks.Count - 1];
+                if (OnNotifyQuote != null) OnNotifyQuote(Row(p.Code, p.Name, p.Ticks[0].Price, p.Ticks.Max(t => t.Price), p.Ticks.Min(t => t.Price), last.Price, last.Bid, last.Ask, p.Ticks.Sum(t => t.Qty)));
+            }
+            return nCode;
+        }
+
+        public int SKQuoteLib_RequestTicks(string bstrStockNo)
+        {
+            List<Product> products;
+            int nCode = CheckRequest(bstrStockNo, out products);
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            foreach (Tick t in products[0].Ticks)
+                if (OnNotifyTicks != null) OnNotifyTicks(Row(t.Time, t.Bid, t.Ask, t.Price, t.Qty));
+            return nCode;
+        }
+
+        public int SKQuoteLib_RequestBest5(string bstrStockNo)
+        {
+            List<Product> products;
+            int nCode = CheckRequest(bstrStockNo, out products);
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            foreach (double[] level in products[0].Best5)
+                if (OnNotifyBest5 != null) OnNotifyBest5(Row(level[0], level[1], level[2], level[3]));
+            return nCode;
+        }
+
+        /// <summary>sKLineType 0: one-minute bars; 1: the day's bar.</summary>
+        public int SKQuoteLib_RequestKLine(string bstrStockNo, short sKLineType)
+        {
+            List<Product> products;
+            int nCode = CheckRequest(bstrStockNo, out products);
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            foreach (var bar in products[0].Ticks.GroupBy(t => sKLineType == 0 ? SKServer.TradeDate + " " + t.Time.Substring(0, 5) : SKServer.TradeDate))
+                if (OnNotifyKLine != null) OnNotifyKLine(Row(bar.Key, bar.First().Price, bar.Max(t => t.Price), bar.Min(t => t.Price), bar.Last().Price, bar.Sum(t => t.Qty)));
+            return nCode;
+        }
+
+        /// <summary>Refuses a request while no quote connection is open, or for a product not in the market data.</summary>
+        static int CheckRequest(string bstrStockNos, out List<Product> products)
+        {
+            products = new List<Product>();
+            if (SKServer.QuoteConnections.Count == 0) return SKServer.Result(SKServer.SK_ERROR_NOT_CONNECTED, "報價主機尚未連線，請先連線");
+            foreach (string strStockNo in bstrStockNos.Split(','))
+            {
+                Product product = SKServer.FindProduct(strStockNo.Trim());
+                if (product == null) return SKServer.Result(SKServer.SK_ERROR_PRODUCT, "查無商品 " + strStockNo.Trim());
+                products.Add(product);
+            }
+            return SKServer.SK_SUCCESS;
+        }
+
+        static string Row(params object[] fields)
+        {
+            return string.Join(",", fields.Select(f => f is double ? SKServer.Text((double)f) : f.ToString()));
         }
 
         void RaiseConnection(int nKind)

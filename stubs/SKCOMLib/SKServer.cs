@@ -19,6 +19,7 @@ namespace SKCOMLib
         public const int SK_ERROR_ORDER_CLOSED = 1005;
         public const int SK_ERROR_QTY = 1006;
         public const int SK_ERROR_PRODUCT = 1007;
+        public const int SK_ERROR_NOT_CONNECTED = 1008;
         public const int SK_ERROR_PRICE = 1009;
         public const int SK_ERROR_MARKET = 1010;
 
@@ -32,6 +33,7 @@ namespace SKCOMLib
             { SK_ERROR_ORDER_CLOSED, "SK_ERROR_ORDER_CLOSED 委託已成交或已取消" },
             { SK_ERROR_QTY, "SK_ERROR_QTY 委託口數錯誤" },
             { SK_ERROR_PRODUCT, "SK_ERROR_PRODUCT 查無此商品" },
+            { SK_ERROR_NOT_CONNECTED, "SK_ERROR_NOT_CONNECTED 報價主機尚未連線" },
             { SK_ERROR_PRICE, "SK_ERROR_PRICE 委託價格錯誤" },
             { SK_ERROR_MARKET, "SK_ERROR_MARKET 市場別與商品不符" },
         };
@@ -41,6 +43,8 @@ namespace SKCOMLib
         /// <summary>已連線報價的ID</summary>
         public static readonly HashSet<string> QuoteConnections = new HashSet<string>();
         public static string LastLogInfo = "";
+        /// <summary>交易日</summary>
+        public static string TradeDate;
         public static readonly List<Product> Products = LoadMarketData();
         public static readonly List<Order> Orders = new List<Order>();
         public static readonly List<Fill> Fills = new List<Fill>();
@@ -52,6 +56,11 @@ namespace SKCOMLib
             {
                 if (strLine == "" || strLine.StartsWith("#")) continue;
                 string[] f = strLine.Split(',');
+                if (f[0] == "D")
+                {
+                    TradeDate = f[1];
+                    continue;
+                }
                 if (f[0] == "P")
                 {
                     products.Add(new Product { Code = f[1], Name = f[2], Market = f[3], PointValue = Number(f[4]), Fee = Number(f[5]), Tax = Number(f[6]), Strike = f[7], CallPut = f[8] });
