@@ -1,4 +1,3 @@
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -15,32 +14,17 @@ namespace SKCOMAPITutor.Tests
             Ui.Connect();
         }
 
-        static double[][] Request(string strPanel, string strButton, string strStockNo, string strGrid, int nFirstNumber = 0)
-        {
-            Control panel = Ui.Panel<Control>(strPanel);
-            Ui.SetText(panel, "txt_StockNo", strStockNo);
-            Ui.Click(panel, strButton);
-            return Ui.Get<DataGridView>(panel, strGrid).Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells.Cast<DataGridViewCell>().Skip(nFirstNumber).Select(c => double.Parse((string)c.Value, CultureInfo.InvariantCulture)).ToArray()).ToArray();
-        }
-
-        // 時間,買價,賣價,成交價,成交量
-        static double[][] Ticks(string strStockNo)
-        {
-            return Request("tick1", "btn_RequestTicks", strStockNo, "dgv_Ticks", 1);
-        }
-
         [Fact]
         public void QuoteSummarisesTheTicksOfEachRequestedProduct()
         {
             Ui.Click(Ui.Form, "btn_Request_Quote");
             // 開盤價,最高價,最低價,成交價,買價,賣價,總量
-            double[][] quotes = Request("quote_Stock1", "btn_RequestQuotes", "TX00,TE00", "dgv_Quote", 2);
+            double[][] quotes = Ui.Request("quote_Stock1", "btn_RequestQuotes", "TX00,TE00", "dgv_Quote", 2);
             Assert.Equal(2, quotes.Length);
             string[] codes = { "TX00", "TE00" };
             for (int i = 0; i < codes.Length; i++)
             {
-                double[][] ticks = Ticks(codes[i]);
+                double[][] ticks = Ui.Ticks(codes[i]);
                 double[] last = ticks.Last();
                 Assert.Equal(new[] { ticks.First()[2], ticks.Max(t => t[2]), ticks.Min(t => t[2]), last[2], last[0], last[1], ticks.Sum(t => t[3]) }, quotes[i]);
             }
@@ -49,12 +33,12 @@ namespace SKCOMAPITutor.Tests
         [Fact]
         public void TicksAndBestFiveFollowTheMarketData()
         {
-            double[][] ticks = Ticks("MTX00");
+            double[][] ticks = Ui.Ticks("MTX00");
             Assert.Equal(12, ticks.Length);
             Assert.All(ticks, t => Assert.True(t[2] == t[0] || t[2] == t[1]));
 
             // 買價,買量,賣價,賣量
-            double[][] levels = Request("best51", "btn_RequestBest5", "MTX00", "dgv_Best5");
+            double[][] levels = Ui.Request("best51", "btn_RequestBest5", "MTX00", "dgv_Best5");
             Assert.Equal(5, levels.Length);
             Assert.Equal(ticks.Last().Take(2), new[] { levels[0][0], levels[0][2] });
             Assert.Equal(levels.Select(l => l[0]).OrderByDescending(p => p), levels.Select(l => l[0]));
@@ -64,17 +48,17 @@ namespace SKCOMAPITutor.Tests
         [Fact]
         public void MinuteBarsAddUpToTheTicksAndTheDayBarSpansThem()
         {
-            double[][] ticks = Ticks("TX00");
+            double[][] ticks = Ui.Ticks("TX00");
             ComboBox type = Ui.Get<ComboBox>(Ui.Panel<Control>("kLine1"), "cbx_KLineType");
             type.SelectedIndex = 0;
             // 開盤價,最高價,最低價,收盤價,成交量
-            double[][] bars = Request("kLine1", "btn_RequestKLine", "TX00", "dgv_KLine", 1);
+            double[][] bars = Ui.Request("kLine1", "btn_RequestKLine", "TX00", "dgv_KLine", 1);
             Assert.True(bars.Length > 1);
             Assert.Equal(ticks.Sum(t => t[3]), bars.Sum(b => b[4]));
             Assert.All(bars, b => Assert.True(b[1] >= b.Take(4).Max() && b[2] <= b.Take(4).Min()));
 
             type.SelectedIndex = 1;
-            double[] day = Request("kLine1", "btn_RequestKLine", "TX00", "dgv_KLine", 1).Single();
+            double[] day = Ui.Request("kLine1", "btn_RequestKLine", "TX00", "dgv_KLine", 1).Single();
             Assert.Equal(new[] { ticks.First()[2], ticks.Max(t => t[2]), ticks.Min(t => t[2]), ticks.Last()[2], ticks.Sum(t => t[3]) }, day);
         }
 
@@ -82,11 +66,11 @@ namespace SKCOMAPITutor.Tests
         public void RequestsAreRefusedForAnUnknownProductAndWhileDisconnected()
         {
             Control tick = Ui.Panel<Control>("tick1");
-            Ticks("TX99");
+            Ui.Ticks("TX99");
             Assert.EndsWith("【函式回傳---成交明細】TX99【SK_ERROR_PRODUCT 查無此商品】【查無商品 TX99】", Ui.Messages(tick).TrimEnd());
 
             Ui.Click(Ui.Panel<Control>("quote_Connect1"), "btn_Disconnect");
-            Assert.Empty(Ticks("TX00"));
+            Assert.Empty(Ui.Ticks("TX00"));
             Assert.Contains("SK_ERROR_NOT_CONNECTED", Ui.Messages(tick).Split('\n').Last(l => l.Trim() != ""));
         }
     }

@@ -11,12 +11,6 @@ namespace SKCOMAPITutor.Tests
     /// </summary>
     public class ReportTests
     {
-        static string[][] Rows(Control panel, string grid)
-        {
-            return Ui.Get<DataGridView>(panel, grid).Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value).ToArray()).ToArray();
-        }
-
         static Control OpenInterestAfter(int nFormat)
         {
             Ui.Click(Ui.Form, "btn_OpenInterest");
@@ -37,7 +31,7 @@ namespace SKCOMAPITutor.Tests
             Control panel = Ui.Panel<Control>("futureRights1");
             Ui.Get<ComboBox>(panel, "cbx_CoinType").SelectedIndex = nCoinType;
             Ui.Click(panel, "btn_GetFutureRights");
-            return Rows(panel, "dgv_FutureRights").SingleOrDefault();
+            return Ui.Rows(panel, "dgv_FutureRights").SingleOrDefault();
         }
 
         [Fact]
@@ -45,21 +39,21 @@ namespace SKCOMAPITutor.Tests
         {
             Ui.SignIn("reporter");
             string strAccount = Common.currentUser.m_FutureAccount;
-            Assert.Empty(Rows(OpenInterestAfter(0), "dgv_OpenInterestNone"));
+            Assert.Empty(Ui.Rows(OpenInterestAfter(0), "dgv_OpenInterestNone"));
 
             Ui.SendOrder("TX00", 0, "17010", 2);
             Ui.SendOrder("MTX00", 1, "17000", 1);
 
             Assert.Equal(new[] {
                 new[] { "TF", strAccount, "TX00", "B", "2", "0", "17010.000", "200", "60", "0.2" },
-                new[] { "TF", strAccount, "MTX00", "S", "1", "0", "17000.000", "50", "30", "0.2" } }, Rows(OpenInterestAfter(0), "dgv_OpenInterestNone"));
+                new[] { "TF", strAccount, "MTX00", "S", "1", "0", "17000.000", "50", "30", "0.2" } }, Ui.Rows(OpenInterestAfter(0), "dgv_OpenInterestNone"));
             Assert.Equal(new[] {
                 new[] { "TF", strAccount, "TX00", "2", "0", "17010.00", "0", "0", "0.00" },
-                new[] { "TF", strAccount, "MTX00", "0", "0", "0.00", "1", "0", "17000.00" } }, Rows(OpenInterestAfter(1), "dgv_OpenInterestComplete"));
+                new[] { "TF", strAccount, "MTX00", "0", "0", "0.00", "1", "0", "17000.00" } }, Ui.Rows(OpenInterestAfter(1), "dgv_OpenInterestComplete"));
             Assert.Equal(new[] {
                 new[] { "TF", strAccount, "TX00", "2", "0", "0", "0" },
-                new[] { "TF", strAccount, "MTX00", "0", "0", "1", "0" } }, Rows(OpenInterestAfter(2), "dgv_OpenInterestForm1"));
-            Assert.Equal(Rows(OpenInterestAfter(0), "dgv_OpenInterestNone"), Rows(OpenInterestAfter(3), "dgv_OpenInterestForm2"));
+                new[] { "TF", strAccount, "MTX00", "0", "0", "1", "0" } }, Ui.Rows(OpenInterestAfter(2), "dgv_OpenInterestForm1"));
+            Assert.Equal(Ui.Rows(OpenInterestAfter(0), "dgv_OpenInterestNone"), Ui.Rows(OpenInterestAfter(3), "dgv_OpenInterestForm2"));
 
             // floating: (17008 - 17010) * 2 * 200 - (17004 - 17000) * 50; fees 150; tax 136 + 17
             string[] rights = RightsFor(0);
@@ -76,7 +70,7 @@ namespace SKCOMAPITutor.Tests
             Ui.SendOrder("TX00", 0, "17010", 2);
             Ui.SendOrder("TX00", 1, "M", 1);
 
-            string[][] rows = Rows(OpenInterestAfter(0), "dgv_OpenInterestNone");
+            string[][] rows = Ui.Rows(OpenInterestAfter(0), "dgv_OpenInterestNone");
             Assert.Equal("B", rows.Single()[3]);
             Assert.Equal("1", rows.Single()[4]);
             // balance 1000000, realized (17008 - 17010) * 200, fees 3 * 60, tax 136 + 68

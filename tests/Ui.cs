@@ -1,5 +1,6 @@
 using SKCOM_API_Tutor;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
@@ -47,6 +48,28 @@ namespace SKCOMAPITutor.Tests
         public static string Messages(object panel)
         {
             return Get<TextBox>(panel, "txt_Message").Text;
+        }
+
+        /// <summary>The cells of a grid, row by row.</summary>
+        public static string[][] Rows(object panel, string strGrid)
+        {
+            return Get<DataGridView>(panel, strGrid).Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells.Cast<DataGridViewCell>().Select(c => (string)c.Value).ToArray()).ToArray();
+        }
+
+        /// <summary>Requests a product on a quote page and reads its grid as numbers from column nFirstNumber on.</summary>
+        public static double[][] Request(string strPanel, string strButton, string strStockNo, string strGrid, int nFirstNumber = 0)
+        {
+            Control panel = Panel<Control>(strPanel);
+            SetText(panel, "txt_StockNo", strStockNo);
+            Click(panel, strButton);
+            return Rows(panel, strGrid).Select(r => r.Skip(nFirstNumber).Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray()).ToArray();
+        }
+
+        /// <summary>The 成交明細 page's rows: 買價,賣價,成交價,成交量.</summary>
+        public static double[][] Ticks(string strStockNo)
+        {
+            return Request("tick1", "btn_RequestTicks", strStockNo, "dgv_Ticks", 1);
         }
 
         /// <summary>The newest answer the server raised into the panel's message box.</summary>

@@ -11,6 +11,9 @@ namespace SKCOMLib
     public delegate void _ISKQuoteLibEvents_OnNotifyTicksEventHandler(string bstrData);
     public delegate void _ISKQuoteLibEvents_OnNotifyBest5EventHandler(string bstrData);
     public delegate void _ISKQuoteLibEvents_OnNotifyKLineEventHandler(string bstrData);
+    public delegate void _ISKQuoteLibEvents_OnNotifyProductListEventHandler(string bstrData);
+    public delegate void _ISKQuoteLibEvents_OnNotifyFutureTradeInfoEventHandler(string bstrData);
+    public delegate void _ISKQuoteLibEvents_OnNotifyStrikePricesEventHandler(string bstrData);
 
     public class SKQuoteLib
     {
@@ -23,6 +26,12 @@ namespace SKCOMLib
         public event _ISKQuoteLibEvents_OnNotifyBest5EventHandler OnNotifyBest5;
         /// <summary>時間,開盤價,最高價,最低價,收盤價,成交量</summary>
         public event _ISKQuoteLibEvents_OnNotifyKLineEventHandler OnNotifyKLine;
+        /// <summary>商品代碼,名稱</summary>
+        public event _ISKQuoteLibEvents_OnNotifyProductListEventHandler OnNotifyProductList;
+        /// <summary>商品代碼,買進筆數,買進口數,賣出筆數,賣出口數,總筆數,總口數</summary>
+        public event _ISKQuoteLibEvents_OnNotifyFutureTradeInfoEventHandler OnNotifyFutureTradeInfo;
+        /// <summary>商品代碼,名稱,履約價,買賣權(C/P)</summary>
+        public event _ISKQuoteLibEvents_OnNotifyStrikePricesEventHandler OnNotifyStrikePrices;
 
         public int SKQuoteLib_Connect(string bstrUserID)
         {
@@ -38,6 +47,12 @@ namespace SKCOMLib
         {
             SKServer.QuoteConnections.Clear();
             RaiseConnection(3);
+            return SKServer.SK_SUCCESS;
+        }
+
+        public int SKQuoteLib_GetConnectionCount(out int nCount)
+        {
+            nCount = SKServer.QuoteConnections.Count;
             return SKServer.SK_SUCCESS;
         }
 
@@ -86,15 +101,55 @@ namespace SKCOMLib
             return nCode;
         }
 
-        /// <summary>Refuses a request while no quote connection is open, or for a product not in the market data.</summary>
-        static int CheckRequest(string bstrStockNos, out List<Product> products)
+        /// <summary>sMarketNo 0: futures (TF); 1: options (TO).</summary>
+        public int SKQuoteLib_RequestProductList(short sMarketNo)
+        {
+            int nCode = CheckConnected();
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            foreach (Product p in SKServer.Products.Where(p => p.Market == (sMarketNo == 0 ? "TF" : "TO")))
+                if (OnNotifyProductList != null) OnNotifyProductList(Row(p.Code, p.Name));
+            return nCode;
+        }
+
+        /// <summary>A trade at the ask counts as a buy, one at the bid as a sell.</summary>
+        public int SKQuoteLib_RequestFutureTradeInfo(string bstrStockNo)
+        {
+            List<Product> products;
+            int nCode = CheckRequest(bstrStockNo, out products, "TF");
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            List<Tick> ticks = products[0].Ticks;
+            List<Tick> buys = ticks.FindAll(t => t.Price == t.Ask), sells = ticks.FindAll(t => t.Price == t.Bid);
+            if (OnNotifyFutureTradeInfo != null) OnNotifyFutureTradeInfo(Row(products[0].Code, buys.Count, buys.Sum(t => t.Qty), sells.Count, sells.Sum(t => t.Qty), ticks.Count, ticks.Sum(t => t.Qty)));
+            return nCode;
+        }
+
+        public int SKQuoteLib_RequestStrikePrices()
+        {
+            int nCode = CheckConnected();
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
+            foreach (Product p in SKServer.Products.Where(p => p.Market == "TO"))
+                if (OnNotifyStrikePrices != null) OnNotifyStrikePrices(Row(p.Code, p.Name, p.Strike, p.CallPut));
+            return nCode;
+        }
+
+        static int CheckConnected()
+        {
+            return SKServer.QuoteConnections.Count > 0 ? SKServer.SK_SUCCESS : SKServer.Result(SKServer.SK_ERROR_NOT_CONNECTED, "報價主機尚未連線，請先連線");
+        }
+
+        /// <summary>
+        /// Refuses a request while no quote connection is open, or for a product not in the market
+        /// data (or, given strMarket, not in that market).
+        /// </summary>
+        static int CheckRequest(string bstrStockNos, out List<Product> products, string strMarket = null)
         {
             products = new List<Product>();
-            if (SKServer.QuoteConnections.Count == 0) return SKServer.Result(SKServer.SK_ERROR_NOT_CONNECTED, "報價主機尚未連線，請先連線");
+            int nCode = CheckConnected();
+            if (nCode != SKServer.SK_SUCCESS) return nCode;
             foreach (string strStockNo in bstrStockNos.Split(','))
             {
                 Product product = SKServer.FindProduct(strStockNo.Trim());
-                if (product == null) return SKServer.Result(SKServer.SK_ERROR_PRODUCT, "查無商品 " + strStockNo.Trim());
+                if (product == null || strMarket != null && product.Market != strMarket) return SKServer.Result(SKServer.SK_ERROR_PRODUCT, "查無商品 " + strStockNo.Trim());
                 products.Add(product);
             }
             return SKServer.SK_SUCCESS;
