@@ -17,7 +17,6 @@ namespace SKCOMAPITutor.Tests
         [Fact]
         public void QuoteSummarisesTheTicksOfEachRequestedProduct()
         {
-            Ui.Click(Ui.Form, "btn_Request_Quote");
             // 開盤價,最高價,最低價,成交價,買價,賣價,總量
             double[][] quotes = Ui.Request("quote_Stock1", "btn_RequestQuotes", "TX00,TE00", "dgv_Quote", 2);
             Assert.Equal(2, quotes.Length);

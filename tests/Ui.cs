@@ -119,6 +119,8 @@ namespace SKCOMAPITutor.Tests
             SetText(center, "txt_Password", "secret");
             Click(center, "btn_Login");
             Get<ComboBox>(center, "cbx_FutureAccount").SelectedIndex = 0;
+            // The panels refuse with a modal MessageBox without an account, which would block the run.
+            Assert.NotEqual("", SKCOM_FutureReport.Model.Common.currentUser.m_FutureAccount);
             return center;
         }
 
