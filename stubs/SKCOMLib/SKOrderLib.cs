@@ -242,7 +242,11 @@ namespace SKCOMLib
             {
                 double dRealized, dFees, dTax;
                 double dFloating = SKServer.OpenLots(bstrAccount, out dRealized, out dFees, out dTax)
-                    .Sum(l => (SKServer.FindProduct(l.StockNo).LastPrice - l.Price) * l.Qty * SKServer.FindProduct(l.StockNo).PointValue * (l.BuySell == 0 ? 1 : -1));
+                    .Sum(l =>
+                    {
+                        Product product = SKServer.FindProduct(l.StockNo);
+                        return l.ProfitAt(product.LastPrice, l.Qty, product.PointValue);
+                    });
                 double dBalance = OPENING_BALANCE + dRealized - dFees - dTax;
                 string[] strFields = Enumerable.Repeat("0", 39).ToArray();
                 strFields[0] = SKServer.Text(dBalance);//帳戶餘額

@@ -101,7 +101,7 @@ namespace SKCOMLib
                 foreach (Fill lot in lots.Where(l => l.StockNo == fill.StockNo && l.BuySell != fill.BuySell && l.Qty > 0))
                 {
                     int nOffset = Math.Min(nQty, lot.Qty);
-                    dRealized += (fill.Price - lot.Price) * nOffset * product.PointValue * (lot.BuySell == 0 ? 1 : -1);
+                    dRealized += lot.ProfitAt(fill.Price, nOffset, product.PointValue);
                     lot.Qty -= nOffset;
                     nQty -= nOffset;
                     if (nQty == 0) break;
@@ -191,5 +191,11 @@ namespace SKCOMLib
         public short BuySell, DayTrade;
         public int Qty;
         public double Price;
+
+        /// <summary>Profit or loss of nQty lots of this fill at dPrice.</summary>
+        public double ProfitAt(double dPrice, int nQty, double dPointValue)
+        {
+            return (dPrice - Price) * nQty * dPointValue * (BuySell == 0 ? 1 : -1);
+        }
     }
 }
