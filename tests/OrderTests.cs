@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,6 +25,30 @@ namespace SKCOMAPITutor.Tests
             Assert.NotEqual("", strSeqNo);
             Assert.Contains("Code:0 Message:委託成功 序號:" + strSeqNo, Ui.LastAnswer(Ui.Panel<Control>("futureOrder1")));
             Assert.Contains("狀態:委託中", Ui.LastAnswer(Ui.Panel<Control>("futureOrder1")));
+        }
+
+        [Fact]
+        public void OrderStepTabKeepsTheBlankLineBetweenStepAndTitle()
+        {
+            Ui.Click(Ui.Form, "btn_FutureOrder");
+            TabControl tab = Ui.Get<TabControl>(Ui.Panel<Control>("futureOrder1"), "tab_FutureOrder");
+            Rectangle rect = tab.GetTabRect(1);  // "步驟2\n\n期貨下單": 步驟2 black, 期貨下單 red
+            using (Bitmap bmp = new Bitmap(rect.Right, rect.Bottom))
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                typeof(SKCOM_FutureOrder.UserController.Order.FutureOrder).GetMethod("tab_FutureOrder_DrawItem", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Ui.Panel<Control>("futureOrder1"), new object[] { tab, new DrawItemEventArgs(g, tab.Font, rect, 1, DrawItemState.None) });
+                int nStepBottom = 0, nTitleTop = int.MaxValue;
+                for (int y = rect.Top; y < rect.Bottom; y++)
+                    for (int x = rect.Left; x < rect.Right; x++)
+                    {
+                        Color c = bmp.GetPixel(x, y);
+                        if (c.R < 90 && c.G < 90 && c.B < 90) nStepBottom = y;
+                        if (c.R > 150 && c.G < 90 && c.B < 90) nTitleTop = System.Math.Min(nTitleTop, y);
+                    }
+                // A 12-pixel font: the blank line leaves well over half a line between the two.
+                Assert.True(nTitleTop - nStepBottom > 8, nStepBottom + " " + nTitleTop);
+            }
         }
 
         [Fact]

@@ -133,7 +133,7 @@ namespace SKCOM_FutureOrder.UserController.Order
 
             // Selected tabs get a black fill with white text; others use the default background
             // with black text.
-            if (e.State == DrawItemState.Selected)
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
 
                 // Draw a different background color, and don't paint a focus rectangle.
@@ -154,12 +154,14 @@ namespace SKCOM_FutureOrder.UserController.Order
             // Draw string. Center the text.
             StringFormat _stringFlags = new StringFormat();
             _stringFlags.Alignment = StringAlignment.Center;
-            _stringFlags.LineAlignment = StringAlignment.Center;
-            // The first three characters are drawn in the main brush and the rest in red over the
-            // same centered bounds, so tab text must be at least three characters long or
-            // Substring throws.
-            g.DrawString(_tabPage.Text.Substring(0, 3), _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
-            g.DrawString(_tabPage.Text.Substring(3), _tabFont, _textBrush2, _tabBounds, new StringFormat(_stringFlags));
+            _stringFlags.LineAlignment = StringAlignment.Near;
+            _tabBounds.Y += (_tabBounds.Height - (int)g.MeasureString(_tabPage.Text, _tabFont, _tabBounds.Width, _stringFlags).Height) / 2;
+            // The first three characters are drawn in the main brush and the rest in red from the
+            // same top, which centers the whole text, so tab text must be at least three
+            // characters long or Substring throws.
+            g.DrawString(_tabPage.Text.Substring(0, 3), _tabFont, _textBrush, _tabBounds, _stringFlags);
+            g.DrawString(_tabPage.Text.Substring(3), _tabFont, _textBrush2, _tabBounds, _stringFlags);
+            _textBrush.Dispose(); _textBrush2.Dispose(); _tabFont.Dispose(); _stringFlags.Dispose();
         }
 
         //[自行撰寫 訊息輸出顯示在畫面上]

@@ -210,9 +210,9 @@ namespace SKCOM_FutureOrder.UserController.Order
             // Get the real bounds for the tab rectangle.
             Rectangle _TabBounds = tab_FutureCorrectPrice.GetTabRect(e.Index);
 
-            // Equality only matches when Selected is the sole flag; a selected tab that also
-            // carries Focus or another flag takes the unselected branch.
-            if (e.State == DrawItemState.Selected)
+            // Selected is tested as a flag, so a selected tab that also carries Focus or another
+            // flag is still drawn as selected.
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
 
                 // Draw a different background color, and don't paint a focus rectangle.
@@ -233,13 +233,14 @@ namespace SKCOM_FutureOrder.UserController.Order
             // Draw string. Center the text.
             StringFormat _StringFlags = new StringFormat();
             _StringFlags.Alignment = StringAlignment.Center;
-            _StringFlags.LineAlignment = StringAlignment.Center;
-            // The first 3 characters go in the normal text colour and the rest in red, both
-            // centred in the same bounds, so the two strings overlap unless the title layout keeps
-            // them apart. A page title shorter than 3 characters throws
-            // ArgumentOutOfRangeException.
-            g.DrawString(_TabPage.Text.Substring(0, 3), _TabFont, _TextBrush, _TabBounds, new StringFormat(_StringFlags));
-            g.DrawString(_TabPage.Text.Substring(3), _TabFont, _ShortTextBrush, _TabBounds, new StringFormat(_StringFlags));
+            _StringFlags.LineAlignment = StringAlignment.Near;
+            _TabBounds.Y += (_TabBounds.Height - (int)g.MeasureString(_TabPage.Text, _TabFont, _TabBounds.Width, _StringFlags).Height) / 2;
+            // The first 3 characters go in the normal text colour and the rest in red, both from
+            // the top that centres the whole title, so the rest keeps its own lines below. A page
+            // title shorter than 3 characters throws ArgumentOutOfRangeException.
+            g.DrawString(_TabPage.Text.Substring(0, 3), _TabFont, _TextBrush, _TabBounds, _StringFlags);
+            g.DrawString(_TabPage.Text.Substring(3), _TabFont, _ShortTextBrush, _TabBounds, _StringFlags);
+            _TextBrush.Dispose(); _ShortTextBrush.Dispose(); _TabFont.Dispose(); _StringFlags.Dispose();
         }
 
         #endregion

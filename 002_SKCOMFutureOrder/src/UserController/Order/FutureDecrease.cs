@@ -122,7 +122,7 @@ namespace SKCOM_FutureOrder.UserController.Order
             Rectangle _tabBounds = tab_FutureDecrease.GetTabRect(e.Index);
 
             //如果Tab為Selected狀態（選中狀態）
-            if (e.State == DrawItemState.Selected)
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
                 // 被選中時，設定樣式
                 _textBrush = new SolidBrush(Color.White); //前景色
@@ -143,12 +143,14 @@ namespace SKCOM_FutureOrder.UserController.Order
             Font fnt = new Font("微軟正黑體", 12, FontStyle.Bold, GraphicsUnit.Pixel);
             StringFormat formatTmp = new StringFormat();
             formatTmp.Alignment = StringAlignment.Center;
-            formatTmp.LineAlignment = StringAlignment.Center;
+            formatTmp.LineAlignment = StringAlignment.Near;
+            _tabBounds.Y += (_tabBounds.Height - (int)g.MeasureString(_tabPage.Text, fnt, _tabBounds.Width, formatTmp).Height) / 2;
             // Substring(0, 3) throws ArgumentOutOfRangeException for a tab title shorter than 3
             // characters, so every tab Text needs at least 3 characters. "步驟1" gives exactly 3,
-            // and the rest (blank here) goes in red on top of the same centered bounds.
-            g.DrawString(_tabPage.Text.Substring(0, 3), fnt, _textBrush, _tabBounds, new StringFormat(formatTmp));  //文字前三個字
-            g.DrawString(_tabPage.Text.Substring(3), fnt, _TextLineBrush_Y, _tabBounds, new StringFormat(formatTmp)); //文字第四個字後的全部文字
+            // and the rest (blank here) goes in red from the same top, which centers the whole text.
+            g.DrawString(_tabPage.Text.Substring(0, 3), fnt, _textBrush, _tabBounds, formatTmp);  //文字前三個字
+            g.DrawString(_tabPage.Text.Substring(3), fnt, _TextLineBrush_Y, _tabBounds, formatTmp); //文字第四個字後的全部文字
+            _textBrush.Dispose(); _TextLineBrush_Y.Dispose(); fnt.Dispose(); formatTmp.Dispose();
 
         }
 

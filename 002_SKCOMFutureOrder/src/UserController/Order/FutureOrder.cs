@@ -170,9 +170,9 @@ namespace SKCOM_FutureOrder.UserController.Order
             //取得每一個page的所佔的區域
             Rectangle _TabRect = tab_FutureOrder.GetTabRect(e.Index);
 
-            // An exact equality test: a selected tab whose state carries other flags as well takes
-            // the unselected branch.
-            if (e.State == DrawItemState.Selected)//tabPage處於選定狀態
+            // Selected is tested as a flag, so a selected tab that also has focus is still drawn
+            // as selected.
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)//tabPage處於選定狀態
             {
                 brush = new SolidBrush(Color.White);
 
@@ -198,12 +198,14 @@ namespace SKCOM_FutureOrder.UserController.Order
             StringFormat strFormat = new StringFormat();
             //繪製出來的內容要顯示在中央
             strFormat.Alignment = StringAlignment.Center;
-            strFormat.LineAlignment = StringAlignment.Center;
-            // The tab text is drawn twice into the same centered rectangle: the first three
-            // characters in the state brush, the rest in red. Text shorter than three characters
-            // makes Substring throw.
-            g.DrawString(tabPage.Text.Substring(0, 3), _tabfont, brush, _TabRect, new StringFormat(strFormat));
-            g.DrawString(tabPage.Text.Substring(3), _tabfont, brushback, _TabRect, new StringFormat(strFormat));
+            strFormat.LineAlignment = StringAlignment.Near;
+            _TabRect.Y += (_TabRect.Height - (int)g.MeasureString(tabPage.Text, _tabfont, _TabRect.Width, strFormat).Height) / 2;
+            // The tab text is drawn twice from the same top, set so that the whole text is centered:
+            // the first three characters in the state brush, the rest in red below them on its own
+            // lines. Text shorter than three characters makes Substring throw.
+            g.DrawString(tabPage.Text.Substring(0, 3), _tabfont, brush, _TabRect, strFormat);
+            g.DrawString(tabPage.Text.Substring(3), _tabfont, brushback, _TabRect, strFormat);
+            brush.Dispose(); brushback.Dispose(); _tabfont.Dispose(); strFormat.Dispose();
         }
 
         #region 回傳訊息
