@@ -88,9 +88,9 @@ namespace SKCOM_FutureReport.UserController.Report
             TabPage TabP = tab_FutureRights.TabPages[e.Index];
             Rectangle TabR = tab_FutureRights.GetTabRect(e.Index);
 
-            // The state is compared with equality, so a tab whose state combines Selected with
-            // another flag is drawn as unselected.
-            if (e.State == DrawItemState.Selected)
+            // Selected is tested as a flag, so a tab whose state combines Selected with another
+            // flag is still drawn as selected.
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
                 TextBrush = new SolidBrush(Color.White);
                 MrkBrush = new SolidBrush(Color.Red);
@@ -106,12 +106,14 @@ namespace SKCOM_FutureReport.UserController.Report
             Font TF = new Font("微軟正黑體", 12F, FontStyle.Bold, GraphicsUnit.Pixel);
             StringFormat SF = new StringFormat();
             SF.Alignment = StringAlignment.Center;
-            SF.LineAlignment = StringAlignment.Center;
-            // Each tab caption is drawn in two passes over the same rectangle: the first three
+            SF.LineAlignment = StringAlignment.Near;
+            TabR.Y += (TabR.Height - (int)g.MeasureString(TabP.Text, TF, TabR.Width, SF).Height) / 2;
+            // Each tab caption is drawn in two passes from the top that centres it: the first three
             // characters in the text colour, the rest in red. This requires every tab text to be
             // at least three characters long, or Substring throws.
-            g.DrawString(TabP.Text.Substring(0, 3), TF, TextBrush, TabR, new StringFormat(SF));
-            g.DrawString(TabP.Text.Substring(3), TF, MrkBrush, TabR, new StringFormat(SF));
+            g.DrawString(TabP.Text.Substring(0, 3), TF, TextBrush, TabR, SF);
+            g.DrawString(TabP.Text.Substring(3), TF, MrkBrush, TabR, SF);
+            TextBrush.Dispose(); MrkBrush.Dispose(); TF.Dispose(); SF.Dispose();
         }
         #endregion
 

@@ -140,7 +140,7 @@ namespace SKCOM_FutureReport.UserController.Report
 
             TabPage tabPage = tab_OpenInterest.TabPages[e.Index];
             Rectangle tabRect = tab_OpenInterest.GetTabRect(e.Index);
-            if (e.State == DrawItemState.Selected)
+            if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
                 Brush_Text = new SolidBrush(Color.White);
                 Brush_Id = new SolidBrush(Color.Red);
@@ -152,16 +152,19 @@ namespace SKCOM_FutureReport.UserController.Report
                 Brush_Id = new SolidBrush(Color.Red);
                 e.DrawBackground();
             }
-            // This font and both StringFormat objects are created on every repaint of every tab.
+            // This font and the StringFormat are created on every repaint of every tab and
+            // disposed at its end.
             Font tabFont = new Font("微軟正黑體", 12, FontStyle.Bold, GraphicsUnit.Pixel);
             StringFormat strfmt = new StringFormat();
             strfmt.Alignment = StringAlignment.Center;
-            strfmt.LineAlignment = StringAlignment.Center;
+            strfmt.LineAlignment = StringAlignment.Near;
+            tabRect.Y += (tabRect.Height - (int)g.MeasureString(tabPage.Text, tabFont, tabRect.Width, strfmt).Height) / 2;
             // The first three characters are drawn in the text colour and the rest in red, both
-            // centred in the same rectangle. Tab texts therefore need at least three characters,
-            // or Substring throws.
-            g.DrawString(tabPage.Text.Substring(0, 3), tabFont, Brush_Text, tabRect, new StringFormat(strfmt));
-            g.DrawString(tabPage.Text.Substring(3), tabFont, Brush_Id, tabRect, new StringFormat(strfmt));
+            // from the top that centres the whole text. Tab texts therefore need at least three
+            // characters, or Substring throws.
+            g.DrawString(tabPage.Text.Substring(0, 3), tabFont, Brush_Text, tabRect, strfmt);
+            g.DrawString(tabPage.Text.Substring(3), tabFont, Brush_Id, tabRect, strfmt);
+            Brush_Text.Dispose(); Brush_Id.Dispose(); tabFont.Dispose(); strfmt.Dispose();
         }
         #endregion
 
